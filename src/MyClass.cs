@@ -16,6 +16,10 @@ namespace UnityBug
         }
     }
 
+    public interface IMy
+    {
+    }
+
     public class MyClass : IMy
     {
     }
