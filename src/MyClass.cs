@@ -10,9 +10,9 @@ namespace UnityBug
         /// Add casts MyItems back to List, so it throws if MyItems was replaced by another
         /// IReadOnlyList.
         /// </summary>
-        public void Add (IMy pParam)
+        public void Add (IMy pItem)
         {
-            ((List<IMy>) MyItems).Add (pParam);
+            ((List<IMy>) MyItems).Add (pItem);
         }
     }
 
